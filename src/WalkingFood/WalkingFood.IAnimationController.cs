@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace WalkingFood
+{
+    public interface IAnimationController
+    {
+        void MoveAnimationStatus(Vector3 dir);
+
+        void Move(float speed, bool status);
+    }
+}
